@@ -46,7 +46,8 @@ public static void showmyad()
 
     public static float GetBannerAdsPixelHeight() {
         //use for solve banner ads ratio
-        float ratio = Screen.height / Screen.dpi * 160;  //ratio = device's height in inch * 160 (dpi)
+        float dpi = Screen.dpi > 0 ? Screen.dpi : 160; //0 when Unity cannot tell: take 1 dp = 1 px
+        float ratio = Screen.height / dpi * 160;  //ratio = device's height in inch * 160 (dpi)
         float bannerHeight = 0;
         if (ratio <= 400) {
             bannerHeight = 32; //banner height = 32dp
@@ -57,8 +58,7 @@ public static void showmyad()
         else {
             bannerHeight = 90;
         }
-        // If Screen.dpi reports 0, ratio is infinite, the 90 branch is taken, and this returns 0.
-        return bannerHeight * (Screen.dpi / 160); //convert back to pixel
+        return bannerHeight * (dpi / 160); //convert back to pixel
     }
 
     public static void showIntersitialAds() {
